@@ -1,0 +1,12 @@
+namespace GISCLASS
+{
+    public class ColumnTypeEnum
+    {
+        public enum ColumnTypeEnums
+        {
+            SingleCol,
+            StudWall,
+            BuiltUpCol
+        }
+    }
+}

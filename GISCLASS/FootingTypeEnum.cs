@@ -1,0 +1,13 @@
+namespace GISCLASS
+{
+    public class FootingTypeEnum
+    {
+        public enum FootingTypeEnums
+        {
+            WallFooting,
+            SquareFooting,
+            RectangularFooting,
+            CombinedFooting
+        }
+    }
+}
