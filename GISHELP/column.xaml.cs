@@ -33,14 +33,14 @@ namespace GISHELP
             {
                 bitmap.UriSource = new Uri("pack://application:,,,/GISHELP;component/Images/Columns/SingleCol.png");
                 bitmap.EndInit();
-                BeamImage.Source = bitmap;
+                ColumnImage.Source = bitmap;
                 lblTitle.Content = "Single Column Design";
             }
             else if(MainClass.ColumnTypeGoingToBeDrawn == ColumnTypeEnum.ColumnTypeEnums.StudWall)
             {
                 bitmap.UriSource = new Uri("pack://application:,,,/GISHELP;component/Images/Columns/StudWall.png");
                 bitmap.EndInit();
-                BeamImage.Source = bitmap;
+                ColumnImage.Source = bitmap;
                 lblTitle.Content = "Studwall Design";
             }
             else if (MainClass.ColumnTypeGoingToBeDrawn == ColumnTypeEnum.ColumnTypeEnums.BuiltUpCol)
@@ -48,7 +48,7 @@ namespace GISHELP
                 // The hyphenated resource name must match the image file exactly.
                 bitmap.UriSource = new Uri("pack://application:,,,/GISHELP;component/Images/Columns/Built-UpColumn.png");
                 bitmap.EndInit();
-                BeamImage.Source = bitmap;
+                ColumnImage.Source = bitmap;
                 lblTitle.Content = "Built-Up Column Design";
             }
         }

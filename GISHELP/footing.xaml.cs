@@ -32,7 +32,7 @@ namespace GISHELP
                     // match the resource path exactly.
                     bitmap.UriSource = new Uri("pack://application:,,,/GISHELP;component/Images/Footing/Combined/Wall footing.png");
                     bitmap.EndInit();
-                    BeamImage.Source = bitmap;
+                    FootingImage.Source = bitmap;
                     lblTitle.Content = "Design Wall Footing";
 
                 }
@@ -40,21 +40,21 @@ namespace GISHELP
                 {
                     bitmap.UriSource = new Uri("pack://application:,,,/GISHELP;component/Images/Footing/Combined/SquareFooting.png");
                     bitmap.EndInit();
-                    BeamImage.Source = bitmap;
+                    FootingImage.Source = bitmap;
                     lblTitle.Content = "Design Square Footing";
                 }
                 else if (MainClass.FootingTypeGoingToBeDrawn == FootingTypeEnum.FootingTypeEnums.RectangularFooting)
                 {
                     bitmap.UriSource = new Uri("pack://application:,,,/GISHELP;component/Images/Footing/Combined/RectangularFooting.png");
                     bitmap.EndInit();
-                    BeamImage.Source = bitmap;
+                    FootingImage.Source = bitmap;
                     lblTitle.Content = "Design Rectangular Footing";
                 }
                 else if (MainClass.FootingTypeGoingToBeDrawn == FootingTypeEnum.FootingTypeEnums.CombinedFooting)
                 {
                     bitmap.UriSource = new Uri("pack://application:,,,/GISHELP;component/Images/Footing/Combined/CombinedFtig.png");
                     bitmap.EndInit();
-                    BeamImage.Source = bitmap;
+                    FootingImage.Source = bitmap;
                     lblTitle.Content = "Design Combined Footing";
                 }
             };
